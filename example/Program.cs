@@ -9,6 +9,7 @@ static void Print()
 }
 
 Print();
+Console.WriteLine($"[{Buttons.ResetPassword}] {EnumDescription.AssociateDegree}: {SystemMessages.AttachmentRequired}");
 
 // No satellite assembly exists for fr-FR, so the lookups fall back to the neutral texts.
 DataDictionary.Culture = CultureInfo.GetCultureInfo("fr-FR");
