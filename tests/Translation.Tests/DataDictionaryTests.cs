@@ -1,3 +1,4 @@
+using System.Globalization;
 using ObraZo.Orca.Translation;
 using Xunit;
 
@@ -13,6 +14,20 @@ namespace Translation.Tests
             Assert.Equal("Home Telephone", DataDictionary.HomeTel);
             Assert.Equal("\nConfirm Password", DataDictionary.ConfirmPassword);
             Assert.Equal("To access the portal, you need to enter \"security code\".\n", DataDictionary.ProgressBarSecurityCodeDesc);
+        }
+
+        [Fact]
+        public void AnotherCultureFallsBackToTheNeutralTexts()
+        {
+            DataDictionary.Culture = CultureInfo.GetCultureInfo("fr-FR");
+            try
+            {
+                Assert.Equal("Account Holder Name", DataDictionary.AccountHolderName);
+            }
+            finally
+            {
+                DataDictionary.Culture = null;
+            }
         }
     }
 }
