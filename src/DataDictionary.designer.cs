@@ -3097,7 +3097,7 @@ namespace ObraZo.Orca.Translation {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ISO 369-1 Code.
+        ///   Looks up a localized string similar to ISO 639-1 Code.
         /// </summary>
         public static string ISO6391Code {
             get {

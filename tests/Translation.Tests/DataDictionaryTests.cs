@@ -14,6 +14,7 @@ namespace Translation.Tests
             Assert.Equal("Home Telephone", DataDictionary.HomeTel);
             Assert.Equal("\nConfirm Password", DataDictionary.ConfirmPassword);
             Assert.Equal("To access the portal, you need to enter \"security code\".\n", DataDictionary.ProgressBarSecurityCodeDesc);
+            Assert.Equal("ISO 639-1 Code", DataDictionary.ISO6391Code);
         }
 
         [Fact]
